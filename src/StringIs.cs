@@ -20,6 +20,8 @@ namespace WelveVo.VelteRex {
       int wholeInt = 0;                     //Int part of parmString when numeric
       double wholeDouble = 0;               //Double part of parmString when numeric
       double divisor = 1;                   //Divisor for wholeDouble
+      double intDouble = 0;                 //Int part of parmString, as double
+      bool anyDigit = false;                //String contains a digit
 
       int digit;
       string trimmedString = parmString.Trim();  //Remove leading and trailing spaces
@@ -58,22 +60,26 @@ namespace WelveVo.VelteRex {
                 returnBool = false;
               } else {
                 digit = int.Parse(trimmedString.Substring(charLoc, 1));
+                anyDigit = true;
                 if (afterDecimal) {
                   wholeDouble = wholeDouble * 10 + digit;
                   divisor *= 10;
                 } else {
                   // wholeInt is unchecked int arithmetic, so more than ten integer digits wrap
-                  // around while outDouble is built from the same wrapped value.
+                  // around; outDouble is built from intDouble and keeps the value.
                   wholeInt = wholeInt * 10 + digit;
+                  intDouble = intDouble * 10 + digit;
                 }
               }
               break;
           }//switch
         }//Examine each Char in String
+        // A sign, decimal point or commas with no digit are not a number.
+        returnBool = returnBool && anyDigit;
 
         // Fraction digits are collected as a whole number and scaled once at the end, e.g. "12.34"
         // gives 34 / 100 + 12 = 12.34.
-        wholeDouble = (wholeDouble / divisor) + wholeInt;
+        wholeDouble = (wholeDouble / divisor) + intDouble;
       }//If String is not Empty
 
       //Assign Returns

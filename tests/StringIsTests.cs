@@ -45,6 +45,14 @@ namespace WelveVo.VelteRex.Tests
         }
 
         [Fact]
+        public void SignPointOrCommasAloneAreNotNumeric()
+        {
+            Assert.False(StringIs.Numeric("-", out _, out _));
+            Assert.False(StringIs.Numeric(".", out _, out _));
+            Assert.False(StringIs.Numeric(",,", out _, out _));
+        }
+
+        [Fact]
         public void EmptyOrSpacesIsNotNumeric()
         {
             Assert.False(StringIs.Numeric("   ", out int i, out double d));
